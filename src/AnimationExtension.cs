@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public static class AnimationExtension
+{
+    public static bool IsAnimationEnd( this Animation animation )
+    {
+        return !animation.isPlaying;
+    }
+}
