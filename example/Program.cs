@@ -18,6 +18,7 @@ public static class Program
     {
         // A notice for the game server stand-in to give, when one is passed.
         GameServer.notice = ( args.Length > 0 ? args[0] : null );
+        Debug.isDebugBuild = true;
         Start( SaveFolder );
         Console.WriteLine( Screen() );
         string line;
@@ -37,10 +38,9 @@ public static class Program
         Player.Quit();
     }
 
-    /// <summary>Starts a development build on the stage scene with its saved data in dataPath.</summary>
+    /// <summary>Starts the stage scene with its saved data in dataPath.</summary>
     public static void Start( string dataPath )
     {
-        Debug.isDebugBuild = true;
         Player.scenes["stage"] = StageScene.Build;
         Player.Reset( dataPath );
         Player.LoadLevel( "stage" );

@@ -126,10 +126,10 @@ void Update ()
 switch(state)
 {
     case STATE.HP_ZERO:
-StartCoroutine(PlayStageClearEffect());
         // Switching to the waiting state at once keeps the clear coroutine from starting again
-        // next frame.
+        // next frame, and comes first so a clear that runs to its end at once keeps its own state.
         state = STATE.HP_ZERO_WAITING;
+StartCoroutine(PlayStageClearEffect());
         break;
     case STATE.PLAY_STORY:
 FindObjectOfType<AdManager>().HideBanner();
