@@ -60,6 +60,9 @@ public class StageTests
         Assert.Equal( 1, PlayerPrefs.GetInt( "stageInitFlag", 0 ) );
         Assert.Equal( "初代 魔神出現了！", Text( "SpecialDialogText" ) );
         Assert.Null( Game.Object( "LoopTextContainer" ) );
+        Assert.False( Stage.IsCanTapStageObj() );
+        Player.Press( "SpecialDialogOkButton" );
+        Assert.True( Stage.IsCanTapStageObj() );
     }
 
     [Fact]
@@ -114,6 +117,7 @@ public class StageTests
         Game.Start();
         Player.Wait( 2 );
         Player.Press( "ShopButton" );
+        Game.Find<FeverManager>().SetFeverGaugeMax();
         Game.Find<HpManager>().minusCurrentHp( 400 );
         Assert.Equal( StageManager.STATE.NORMAL, Stage.state );
         Game.Find<HpManager>().minusCurrentHp( 700 );
@@ -121,6 +125,9 @@ public class StageTests
         Game.Find<HpManager>().minusCurrentHp( 1 );
         Assert.Equal( StageManager.STATE.HP_ZERO_WAITING, Stage.state );
         Assert.Null( Game.Object( "ShopPanel" ) );
+        Assert.Null( Game.Object( "SpecialDialog" ) );
+        Assert.True( Game.Find<FeverManager>().GetFeverNoticeSec() > 0 );
+        Assert.NotNull( Game.Object( "dead_effect(Clone)" ) );
         Assert.Equal( 1, Game.Logged( "NendAdInterstitial: dismiss" ) );
         Player.Wait( 2 );
         Assert.False( Bgm.isPlaying );
