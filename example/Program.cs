@@ -49,7 +49,7 @@ public static class Program
 
     public static bool Command( string[] words )
     {
-        switch ( words.Length > 1 ? words[0] : words[0] + "/" )
+        switch ( words[0] )
         {
             case "tap":
                 Player.Tap( float.Parse( words[1] ), float.Parse( words[2] ) );
@@ -63,10 +63,10 @@ public static class Program
             case "wait":
                 Player.Wait( float.Parse( words[1] ) );
                 return true;
-            case "pause/":
+            case "pause":
                 Player.Pause( true );
                 return true;
-            case "resume/":
+            case "resume":
                 Player.Pause( false );
                 Player.Frame();
                 return true;
