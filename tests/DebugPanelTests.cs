@@ -110,9 +110,10 @@ public class DebugPanelTests
         Assert.Equal( 1, ItemCount() );
         Game.Tap( "GACHA 1" );
         Assert.Equal( "ガチャ不可", Text( "Dialog" ) );
+        int rare = PlayerPrefs.GetInt( "itemCount_3", 0 ) + PlayerPrefs.GetInt( "itemCount_4", 0 );
         Game.Tap( "Debug Pruchase Gacha3" );
         Game.Tap( "GACHA 3" );
-        Assert.Equal( 1, PlayerPrefs.GetInt( "itemCount_3", 0 ) + PlayerPrefs.GetInt( "itemCount_4", 0 ) );
+        Assert.Equal( rare + 1, PlayerPrefs.GetInt( "itemCount_3", 0 ) + PlayerPrefs.GetInt( "itemCount_4", 0 ) );
 
         Game.Tap( "Exec 1000 Drop" );
         Assert.Equal( 8000m, GameMoney.Get() );
