@@ -71,6 +71,8 @@ public class NumTextUpdater : MonoBehaviour
 	public void SetNum( decimal t )
 	{
 		value = t;
+		// Ends any running animation, so that it does not overwrite the value set here.
+		isEnd = true;
         // Shows the value at once without animation; Start must have run first.
         text.text = headText + NumStringConverter.NumConvertToDispString( value );
 	}

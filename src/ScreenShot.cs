@@ -90,6 +90,7 @@ public class ScreenShot : MonoBehaviour
         tex.Apply();
 
         byte[] pngData = tex.EncodeToPNG();
+        Destroy( tex );
         
         string screenShotPath = _getRectScreenShotPath();
         

@@ -276,9 +276,9 @@ var camHeight = Screen.height * cameraRect.height;
 // px tall gives 348 px.
 var width = 640 * (camWidth/640);
 var height = 348 * (camHeight/1136);
-// The y value is measured from the bottom, as screen capture rects are, so the strip sits at the
-// bottom of the camera view.
-Rect rect = new Rect(Screen.width * cameraRect.x, camHeight-height, width, height);
+// The y value is measured from the bottom, as screen capture rects are, from the camera view's
+// bottom edge above any letterbox bar, so the strip sits at the top of the camera view.
+Rect rect = new Rect(Screen.width * cameraRect.x, Screen.height * cameraRect.y + camHeight-height, width, height);
 
 ScreenShot.Instance.TakeRect( rect, (imagePath) => {
 Debug.Log("imagePath:" + imagePath);
