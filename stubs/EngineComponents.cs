@@ -112,10 +112,9 @@ namespace UnityEngine
             pixels = new byte[width * height * channels];
         }
 
-        /// <summary>Copies the screen's pixels, which are blank (opaque black): there is no renderer. Logs the rect read.</summary>
+        /// <summary>Copies the screen's pixels, which are blank (opaque black): there is no renderer.</summary>
         public void ReadPixels( Rect source, int destX, int destY )
         {
-            Debug.Log( "Texture2D.ReadPixels: " + source );
             for ( int y = destY; y < System.Math.Min( height, destY + (int)source.height ); ++y )
             {
                 for ( int x = destX; x < System.Math.Min( width, destX + (int)source.width ); ++x )

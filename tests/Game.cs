@@ -26,8 +26,6 @@ public static class Game
         UnityAds.isWatchedToEnd = true;
         UnityTweetSharer.TweetSharer.Instance.nextResult = UnityTweetSharer.TweetResult.Done;
         GameServer.notice = null;
-        Screen.width = 640;
-        Screen.height = 1136;
         Player.Reset( Path.Combine( Path.GetTempPath(), "stage-tests", Guid.NewGuid().ToString( "N" ) ) );
     }
 

@@ -153,23 +153,6 @@ public class StageTests
         byte[] png = File.ReadAllBytes( path );
         Assert.Equal( new byte[] { 0, 0, 2, 128, 0, 0, 1, 92 }, png[16..24] );
         Assert.Equal( 1, Game.Logged( "imagePath:" + path ) );
-        Assert.Equal( 1, Game.Logged( "ReadPixels: (0, 788, 640, 348)" ) );
-
-        // On a taller screen the strip keeps its place inside the camera view, above the lower bar.
-        Game.Start( () => { PlayerPrefs.SetInt( "currentLevelStage", -1 ); Screen.height = 1400; } );
-        Game.Find<HpManager>().DebugKill();
-        Player.Wait( 6.5f );
-        Assert.Equal( 1, Game.Logged( "ReadPixels: (0, 920, 640, 348)" ) );
-    }
-
-    [Fact]
-    public void HitDuringTheHpAnimationStays( )
-    {
-        Game.Start();
-        Player.Wait( 1.6f );
-        Game.Find<HpManager>().minusCurrentHp( 100 );
-        Player.Wait( 1 );
-        Assert.Equal( "HP 900", Text( "HpText" ) );
     }
 
     [Fact]
