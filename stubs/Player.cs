@@ -138,6 +138,10 @@ namespace UnityEngine
                     component.destroyed = true;
                     component.owner.components.Remove( component );
                 }
+                else
+                {
+                    obj.destroyed = true;
+                }
             }
             destroyQueue.Clear();
             if ( pendingLevel != null )
