@@ -90,11 +90,11 @@ public class NumStringConverter : MonoBehaviour
             return false;
         }
 
-        int x = int.Parse( dispNumString.Substring( 0, 1 ) );
+        int firstDigit = int.Parse( dispNumString.Substring( 0, 1 ) );
 
         for(int i = 0; i < dispNumString.Length; ++ i )
         {
-            if ( int.Parse( dispNumString.Substring( i, 1 ) ) != x )
+            if ( int.Parse( dispNumString.Substring( i, 1 ) ) != firstDigit )
             {
                 return false;
             }

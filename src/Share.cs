@@ -23,8 +23,7 @@ public class Share : MonoBehaviour
             if ( callback != null )
             {
                 // Only a Done result counts as success; every other result reports false.
-                bool b = ( result == UnityTweetSharer.TweetResult.Done );
-                callback( b );
+                callback( result == UnityTweetSharer.TweetResult.Done );
             }
         });
     }
@@ -37,8 +36,7 @@ public class Share : MonoBehaviour
         {
           if ( callback != null )
           {
-              bool b = ( result == UnityTweetSharer.TweetResult.Done );
-              callback( b );
+              callback( result == UnityTweetSharer.TweetResult.Done );
             }
         }, null, imagePath );
     }
