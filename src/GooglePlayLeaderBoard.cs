@@ -30,12 +30,12 @@ public class GooglePlayLeaderBoard : MonoBehaviour
     /// </summary>
     public static int GetRank( string leaderBoardId )
     {
-        GPLeaderBoard leaderboad = SA_Singleton<GooglePlayManager>.Instance.GetLeaderBoard( leaderBoardId );
-        if ( leaderboad != null )
+        GPLeaderBoard leaderBoard = SA_Singleton<GooglePlayManager>.Instance.GetLeaderBoard( leaderBoardId );
+        if ( leaderBoard != null )
         {
             // Rank comes from the all-time global score entry; 0 is returned when the board is not
             // loaded yet.
-            return leaderboad.GetCurrentPlayerScore( GPBoardTimeSpan.ALL_TIME, GPCollectionType.GLOBAL ).rank;
+            return leaderBoard.GetCurrentPlayerScore( GPBoardTimeSpan.ALL_TIME, GPCollectionType.GLOBAL ).rank;
         }
         return 0;
     }

@@ -28,10 +28,10 @@ public class MasterTableBase<T> where T : MasterBase, new()
         for ( int i = 0; i < lines.Count; ++ i )
         {
             // 今見ている要素に含まれるダブルクォーテーション数を代入
-            int doubleCountNum = ( lines[i].Length - lines[i].Replace("\"", string.Empty).Length );
+            int doubleQuoteCount = ( lines[i].Length - lines[i].Replace("\"", string.Empty).Length );
 
             // ダブルクォーテーション数が奇数の時は引用の途中で改行しているので次の行と結合する
-            if ( doubleCountNum % 2 != 0 )
+            if ( doubleQuoteCount % 2 != 0 )
             {
                 // Joins with the next line and rechecks it; an unclosed quote on the last line
                 // reads past the end and throws.
@@ -65,10 +65,10 @@ public class MasterTableBase<T> where T : MasterBase, new()
         for ( int i = 0; i < lineElementsList.Count; ++ i )
         {
             // 今見ている要素に含まれるダブルクォーテーション数を代入
-            int doubleCountNum = ( lineElementsList[i].Length - lineElementsList[i].Replace("\"", string.Empty).Length );
+            int doubleQuoteCount = ( lineElementsList[i].Length - lineElementsList[i].Replace("\"", string.Empty).Length );
 
             // ダブルクォーテーション数が奇数の時は引用の途中のカンマなので次の要素と結合する
-            if ( doubleCountNum % 2 != 0 )
+            if ( doubleQuoteCount % 2 != 0 )
             {
                 // Rejoins a field split on a comma inside quotes, restoring that comma.
                 lineElementsList[i] = lineElementsList[i] + "," + lineElementsList[i + 1];

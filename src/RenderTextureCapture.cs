@@ -34,10 +34,10 @@ public class RenderTextureCapture : MonoBehaviour
 
     protected void Take()
     {
-        Texture2D textrue2d = new Texture2D( Screen.width, Screen.height, TextureFormat.ARGB32, false );
-        textrue2d.ReadPixels( new Rect( 0, 0, Screen.width, Screen.height ), 0, 0 );
-        textrue2d.Apply();
+        Texture2D texture2d = new Texture2D( Screen.width, Screen.height, TextureFormat.ARGB32, false );
+        texture2d.ReadPixels( new Rect( 0, 0, Screen.width, Screen.height ), 0, 0 );
+        texture2d.Apply();
 
-        Texture = textrue2d;
+        Texture = texture2d;
     }
 }

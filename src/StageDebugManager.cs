@@ -36,23 +36,23 @@ var top = 10;
 // Row height and width scale with the screen: each row is a twenty-fifth of the height, and
 // buttons take a third of the width.
 var h = Screen.height / 25;
-var h4 = h + 2;
+var rowHeight = h + 2;
 var w = Screen.width / 3;
 var row = 0;
 
-if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "All Reset"))
+if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "All Reset"))
 {
 PlayerPrefs.DeleteAll();
 }
 
 // The slider sits in the second column of the same row as its button; row is only advanced by the
 // button call that follows.
-stageLv = GUI.HorizontalSlider(new Rect(left + w, top + row   * h4, w, h),
+stageLv = GUI.HorizontalSlider(new Rect(left + w, top + row   * rowHeight, w, h),
 stageLv, 1.0F, 99F);
 // Truncation snaps the slider to integers, e.g. 37.8 becomes 37, so the label and the applied
 // level always agree.
 stageLv = (int)stageLv;
-if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Go Stage " + stageLv.ToString()))
+if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Go Stage " + stageLv.ToString()))
 {
 FindObjectOfType<LevelManager>().SetDebugLv((int)stageLv - 1);
 FindObjectOfType<HpManager>().DebugSetHpMax();
@@ -63,86 +63,86 @@ PlayerPrefs.SetInt("stageInitFlag", 0);
 Application.LoadLevel("stage");
 }
 
-attackLv = GUI.HorizontalSlider(new Rect(left + w, top + row   * h4, w, h),
+attackLv = GUI.HorizontalSlider(new Rect(left + w, top + row   * rowHeight, w, h),
 attackLv, 1.0F, 999F);
 attackLv = (int)attackLv;
-if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Set Attack Lv = " + attackLv.ToString()))
+if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Set Attack Lv = " + attackLv.ToString()))
 {
 FindObjectOfType<StatusManager>().SetStatusLv("attack", (int)attackLv);
 }
 
 
-moneyLv = GUI.HorizontalSlider(new Rect(left + w, top + row   * h4, w, h),
+moneyLv = GUI.HorizontalSlider(new Rect(left + w, top + row   * rowHeight, w, h),
 moneyLv, 1.0F, 150F);
 moneyLv = (int)moneyLv;
-if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Set Money Lv = " + moneyLv.ToString()))
+if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Set Money Lv = " + moneyLv.ToString()))
 {
 FindObjectOfType<StatusManager>().SetStatusLv("moneyRate", (int)moneyLv);
 }
 
-feverLv = GUI.HorizontalSlider(new Rect(left + w, top + row   * h4, w, h),
+feverLv = GUI.HorizontalSlider(new Rect(left + w, top + row   * rowHeight, w, h),
 feverLv, 1.0F, 99F);
 feverLv = (int)feverLv;
-if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Set Fever Lv = " + feverLv.ToString()))
+if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Set Fever Lv = " + feverLv.ToString()))
 {
 FindObjectOfType<StatusManager>().SetStatusLv("feverTime", (int)feverLv);
 }
 
 
-loopCount = GUI.HorizontalSlider(new Rect(left + w, top + row   * h4, w, h),
+loopCount = GUI.HorizontalSlider(new Rect(left + w, top + row   * rowHeight, w, h),
 loopCount, 0.0F, 10F);
 loopCount = (int)loopCount;
-if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Set Loop Count = " + loopCount.ToString()))
+if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Set Loop Count = " + loopCount.ToString()))
 {
 FindObjectOfType<LevelManager>().SetDebugLoopCount((int)loopCount);
     }
 
-if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Money Get Coin x 100"))
+if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Money Get Coin x 100"))
 {
 GameMoney.Add(FindObjectOfType<StatusManager>().GetLvParam("moneyRate") * 100);
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Money Max"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Money Max"))
     {
         // A decimal literal, since this amount is far beyond the range of long.
         GameMoney.Add(999900000000000000000000000m);
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Fever Max"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Fever Max"))
     {
         FindObjectOfType<FeverManager>().SetFeverGaugeMax();
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Kill"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Kill"))
     {
         FindObjectOfType<HpManager>().DebugKill();
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Go to Story"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Go to Story"))
     {
         FindObjectOfType<AdManager>().HideBanner();
         AudioManager.Instance.StopBgmImmediately();
         Application.LoadLevel("story" );
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Stage & Story Lv Add"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Stage & Story Lv Add"))
     {
         FindObjectOfType<LevelManager>().incrementCurrentLevelStage();
         FindObjectOfType<LevelManager>().incrementCurrentLevelStory();
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Hide"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Hide"))
     {
         // Clearing the flag only stops drawing; the object stays alive until the scene changes.
         DebugMode = false;
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "reset highscore"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "reset highscore"))
     {
         HighScore.DebugReset();
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "GACHA 1"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "GACHA 1"))
 {
 var type = 1;
 if (FindObjectOfType<ItemGachaManager>().IsCanExecGacah(type))
@@ -155,7 +155,7 @@ Dialog.ShowTitleDialog("ガチャ不可");
     }
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "GACHA 3"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "GACHA 3"))
 {
 var type = 3;
 if (FindObjectOfType<ItemGachaManager>().IsCanExecGacah(type))
@@ -168,14 +168,14 @@ Dialog.ShowTitleDialog("ガチャ不可");
     }
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "GO TROY STAGE"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "GO TROY STAGE"))
 {
 FindObjectOfType<AdManager>().HideBanner();
 FindObjectOfType<LevelManager>().SetLevelToTrueBossEventState();
 Application.LoadLevel("scene_manager");
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Exec 1000 Drop"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Exec 1000 Drop"))
 {
 var popWeightData = FindObjectOfType<PopManager>().normalPopWeightData;
 var execMsg = string.Empty;
@@ -203,7 +203,7 @@ execMsg += "ダメージ+" + NumStringConverter.NumConvertToDispString(ballDamag
 Dialog.ShowTitleDialog(execMsg);
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Item 100 Get"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Item 100 Get"))
 {
 for (var i = 0; i < 100; i++)
 {
@@ -215,7 +215,7 @@ FindObjectOfType<ItemManager>().AddStagePopItem(itemId);
     }
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Gacha Item 10 Get"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Gacha Item 10 Get"))
 {
 for (var i = 0; i < 10; i++)
 {
@@ -227,7 +227,7 @@ FindObjectOfType<ItemManager>().AddGachaPopItem(itemId);
     }
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "All Item Get"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "All Item Get"))
 {
 foreach (var im in FindObjectOfType<ItemManager>().GetAllItemMasterData())
 {
@@ -235,18 +235,18 @@ FindObjectOfType<ItemManager>().AddDebugItem(im.id);
 }
 }
 
-if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Debug Pruchase MoneyLvUp"))
+if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Debug Pruchase MoneyLvUp"))
 {
 // List indexes 1, 3 and 4 pick fixed products; reordering the purchase list changes what these
 // buttons buy.
 FindObjectOfType<InAppPurchaseManager>().PurchaseDone(FindObjectOfType<InAppPurchaseManager>().purchaseItemDataList[1].iOSProductId);
     }
 
-    if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Debug Pruchase Gacha1"))
+    if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Debug Pruchase Gacha1"))
     {
         FindObjectOfType<InAppPurchaseManager>().PurchaseDone(FindObjectOfType<InAppPurchaseManager>().purchaseItemDataList[3].iOSProductId);
 }
-        if (GUI.Button(new Rect(left, top + row++ * h4, w, h), "Debug Pruchase Gacha3"))
+        if (GUI.Button(new Rect(left, top + row++ * rowHeight, w, h), "Debug Pruchase Gacha3"))
 {
 FindObjectOfType<InAppPurchaseManager>().PurchaseDone(FindObjectOfType<InAppPurchaseManager>().purchaseItemDataList[4].iOSProductId);
     }

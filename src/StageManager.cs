@@ -212,8 +212,8 @@ break;
 }
 
 stageClearButtonBox.SetActive(true);
-var uTS = stageClearButtonBox.GetComponent<uTools.uTweenScale>();
-uTS.Play(uTools.PlayDirection.Forward);
+var tweenScale = stageClearButtonBox.GetComponent<uTools.uTweenScale>();
+tweenScale.Play(uTools.PlayDirection.Forward);
 
 stageClearLineButton.GetComponent<Button>().onClick.AddListener(() => {
 var msg = StringManager.Instance.Get("SYSTEM_SHARE_KILLED") + ShareTextManager.GetShareAfterText();
@@ -404,7 +404,7 @@ var displayNamePopEffect = ( GameObject ) Instantiate(displayNamePopEffectPrefab
 charaPopEffect.transform.FindChild("mainChara").GetComponent<SpriteRenderer>().sprite = levelDesignManager.GetCharaSprite();
 displayNamePopEffect.transform.FindChild("displayName").GetComponent<SpriteRenderer>().sprite = levelDesignManager.GetCharaNameSprite();
 var charaPopEffectAnimation = charaPopEffect.GetComponent<Animation>();
-var displayNamePopEffectAniamtion = displayNamePopEffect.GetComponent<Animation>();
+var displayNamePopEffectAnimation = displayNamePopEffect.GetComponent<Animation>();
 var isDispNamePopEffect = false;
 // The name pop effect is turned off for now; the wait loop below then waits only for the character
 // animation.
@@ -414,7 +414,7 @@ displayNamePopEffect.SetActive(false);
 }
 while (true)
 {
-if(charaPopEffectAnimation.IsAnimationEnd() && (!isDispNamePopEffect || displayNamePopEffectAniamtion.IsAnimationEnd()))
+if(charaPopEffectAnimation.IsAnimationEnd() && (!isDispNamePopEffect || displayNamePopEffectAnimation.IsAnimationEnd()))
 {
 break;
 }
