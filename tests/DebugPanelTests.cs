@@ -1,14 +1,8 @@
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 public class DebugPanelTests
 {
-    static string Text( string name )
-    {
-        return Game.Object( name ).GetComponent<Text>().text;
-    }
-
     static int ItemCount( )
     {
         int count = 0;
@@ -34,9 +28,9 @@ public class DebugPanelTests
         Assert.Contains( Player.controls, c => c.StartsWith( "button \"Go Stage 3\"" ) );
         Assert.Contains( Player.controls, c => c.StartsWith( "button \"Set Loop Count = 4\"" ) );
         Player.Wait( 2 );
-        Assert.Equal( "HP 300.0萬", Text( "HpText" ) );
+        Assert.Equal( "HP 300.0萬", Game.Text( "HpText" ) );
         Assert.Equal( "bgm_stage2", AudioManager.Instance.GetComponent<AudioSource>().clip.name );
-        Assert.Equal( "第5輪", Text( "LoopText" ) );
+        Assert.Equal( "第5輪", Game.Text( "LoopText" ) );
 
         Game.Tap( "Stage & Story Lv Add" );
         Assert.Equal( 3, PlayerPrefs.GetInt( "currentLevelStage", 0 ) );
@@ -83,10 +77,10 @@ public class DebugPanelTests
         Game.Tap( "Money Get Coin x 100" );
         Assert.Equal( 2000m, GameMoney.Get() );
         Player.Wait( 1 );
-        Assert.Equal( "2000", Text( "MoneyText" ) );
+        Assert.Equal( "2000", Game.Text( "MoneyText" ) );
         Game.Tap( "Money Max" );
         Player.Wait( 1 );
-        Assert.Equal( "999.9秭", Text( "MoneyText" ) );
+        Assert.Equal( "999.9秭", Game.Text( "MoneyText" ) );
 
         Game.Tap( "Fever Max" );
         Assert.Equal( 0, Game.Find<FeverManager>().GetFeverNoticeSec() );
@@ -94,7 +88,7 @@ public class DebugPanelTests
         Game.Tap( "Kill" );
         Player.Frame();
         Assert.Equal( StageManager.STATE.HP_ZERO_WAITING, Game.Find<StageManager>().state );
-        Assert.Equal( "HP 0", Text( "HpText" ) );
+        Assert.Equal( "HP 0", Game.Text( "HpText" ) );
     }
 
     [Fact]
@@ -103,13 +97,13 @@ public class DebugPanelTests
         Game.Start();
         Player.Wait( 2 );
         Game.Tap( "GACHA 1" );
-        Assert.Equal( "ガチャ不可", Text( "Dialog" ) );
+        Assert.Equal( "ガチャ不可", Game.Text( "Dialog" ) );
         Game.Tap( "Debug Pruchase Gacha1" );
         Game.Tap( "GACHA 1" );
-        Assert.StartsWith( "抽到了神器", Text( "Dialog" ) );
+        Assert.StartsWith( "抽到了神器", Game.Text( "Dialog" ) );
         Assert.Equal( 1, ItemCount() );
         Game.Tap( "GACHA 1" );
-        Assert.Equal( "ガチャ不可", Text( "Dialog" ) );
+        Assert.Equal( "ガチャ不可", Game.Text( "Dialog" ) );
         int rare = PlayerPrefs.GetInt( "itemCount_3", 0 ) + PlayerPrefs.GetInt( "itemCount_4", 0 );
         Game.Tap( "Debug Pruchase Gacha3" );
         Game.Tap( "GACHA 3" );
@@ -117,9 +111,9 @@ public class DebugPanelTests
 
         Game.Tap( "Exec 1000 Drop" );
         Assert.Equal( 8000m, GameMoney.Get() );
-        Assert.Equal( "HP 850", Text( "HpText" ) );
-        Assert.StartsWith( "お金+8000\nアイテム+", Text( "Dialog" ) );
-        Assert.EndsWith( "ダメージ+150", Text( "Dialog" ) );
+        Assert.Equal( "HP 850", Game.Text( "HpText" ) );
+        Assert.StartsWith( "お金+8000\nアイテム+", Game.Text( "Dialog" ) );
+        Assert.EndsWith( "ダメージ+150", Game.Text( "Dialog" ) );
         int count = ItemCount();
         Game.Tap( "Gacha Item 10 Get" );
         Assert.Equal( count + 10, ItemCount() );

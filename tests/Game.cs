@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 [assembly: CollectionBehavior( DisableTestParallelization = true )]
@@ -44,6 +45,11 @@ public static class Game
     public static GameObject Object( string name )
     {
         return Player.Scene().LastOrDefault( go => go.name == name );
+    }
+
+    public static string Text( string name )
+    {
+        return Object( name ).GetComponent<Text>().text;
     }
 
     public static int Logged( string text )

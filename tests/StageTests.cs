@@ -1,6 +1,5 @@
 using System.IO;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 public class StageTests
@@ -25,11 +24,6 @@ public class StageTests
         get { return AudioManager.Instance.GetComponent<AudioSource>(); }
     }
 
-    static string Text( string name )
-    {
-        return Game.Object( name ).GetComponent<Text>().text;
-    }
-
     [Fact]
     public void StageReachesNormalWithItsBgm( )
     {
@@ -46,7 +40,7 @@ public class StageTests
         Game.Start();
         Stage.charaPopEffectPrefab.AddComponent<PopEffectProbe>();
         Assert.Equal( StageManager.STATE.START_EFFECT_WAITING, Stage.state );
-        Assert.Equal( "HP 0", Text( "HpText" ) );
+        Assert.Equal( "HP 0", Game.Text( "HpText" ) );
         Assert.Null( Game.Object( "Cat" ) );
         Assert.Null( Game.Object( "CharaNameImage" ) );
         Player.Wait( 1.5f );
@@ -54,10 +48,10 @@ public class StageTests
         Assert.NotNull( Game.Object( "Cat" ) );
         Assert.NotNull( Game.Object( "CharaNameImage" ) );
         // The pop effect's placeholder has nothing to play, so the init's full HP ends the gauge's count-up.
-        Assert.Equal( "HP 1000", Text( "HpText" ) );
+        Assert.Equal( "HP 1000", Game.Text( "HpText" ) );
         Assert.Equal( "1000", PlayerPrefs.GetString( "currentHpString", "" ) );
         Assert.Equal( 1, PlayerPrefs.GetInt( "stageInitFlag", 0 ) );
-        Assert.Equal( "初代 魔神出現了！", Text( "SpecialDialogText" ) );
+        Assert.Equal( "初代 魔神出現了！", Game.Text( "SpecialDialogText" ) );
         Assert.Null( Game.Object( "LoopTextContainer" ) );
         Assert.False( Stage.IsCanTapStageObj() );
         Player.Press( "SpecialDialogOkButton" );
@@ -71,7 +65,7 @@ public class StageTests
         Game.Start( () => { PlayerPrefs.SetInt( "currentLevelStage", 1 ); PlayerPrefs.SetInt( "loopCount", 2 ); } );
         Player.Wait( 2 );
         Assert.Null( Game.Object( "SpecialDialog" ) );
-        Assert.Equal( "第3輪", Text( "LoopText" ) );
+        Assert.Equal( "第3輪", Game.Text( "LoopText" ) );
 
         // A negative stage index skips the intro.
         Game.Start( () => PlayerPrefs.SetInt( "currentLevelStage", -1 ) );
@@ -82,10 +76,10 @@ public class StageTests
         // A resumed stage keeps its hit points and shows the server's notice.
         Game.Start( () => { PlayerPrefs.SetInt( "stageInitFlag", 1 ); PlayerPrefs.SetString( "currentHpString", "123" ); } );
         Assert.Equal( StageManager.STATE.NORMAL, Stage.state );
-        Assert.Equal( "HP 123", Text( "HpText" ) );
+        Assert.Equal( "HP 123", Game.Text( "HpText" ) );
         Assert.Null( Game.Object( "SpecialDialog" ) );
         Game.Start( () => { PlayerPrefs.SetInt( "stageInitFlag", 1 ); GameServer.notice = "維護通知"; } );
-        Assert.Equal( "維護通知", Text( "SpecialDialogText" ) );
+        Assert.Equal( "維護通知", Game.Text( "SpecialDialogText" ) );
     }
 
     [Fact]
@@ -130,8 +124,8 @@ public class StageTests
         Assert.Equal( 1, Game.Logged( "NendAdInterstitial: dismiss" ) );
         Player.Wait( 2 );
         Assert.False( Bgm.isPlaying );
-        Assert.Equal( "500", Text( "DeadRewardText" ) );
-        Assert.Equal( "500", Text( "MoneyText" ) );
+        Assert.Equal( "500", Game.Text( "DeadRewardText" ) );
+        Assert.Equal( "500", Game.Text( "MoneyText" ) );
         Assert.Equal( 500m, GameMoney.Get() );
         Assert.Equal( 1, PlayerPrefs.GetInt( "currentLevelStage", 0 ) );
         Assert.Equal( 0, PlayerPrefs.GetInt( "stageInitFlag", 1 ) );
@@ -184,11 +178,11 @@ public class StageTests
         Player.Press( "VideoButton" );
         Assert.Equal( 750m, GameMoney.Get() );
         Assert.Null( Game.Object( "VideoButton" ) );
-        Assert.Contains( "獎勵加倍", Text( "Dialog" ) );
+        Assert.Contains( "獎勵加倍", Game.Text( "Dialog" ) );
         Assert.Equal( 1, Game.Logged( "PlayOneShot: money" ) );
         Assert.Equal( 1, Game.Logged( "GoogleAnalytics: /videoAd/StageClear/stage/1/loop/0" ) );
         Player.Wait( 1 );
-        Assert.Equal( "750", Text( "DeadRewardText" ) );
+        Assert.Equal( "750", Game.Text( "DeadRewardText" ) );
         Player.Press( "NextButton" );
         Assert.Equal( "scene_manager", Application.loadedLevelName );
         Assert.NotNull( Game.Object( "AudioManager" ) );
@@ -253,8 +247,8 @@ public class StageTests
         Assert.Null( Game.Object( "Dialog" ) );
         Player.Wait( 0.7f );
         Assert.Equal( 1, Game.Logged( "PlayOneShot: money" ) );
-        Assert.Equal( "無聲", Text( "Dialog" ) );
+        Assert.Equal( "無聲", Game.Text( "Dialog" ) );
         Player.Press( "DialogOkButton" );
-        Assert.Equal( "標題", Text( "Dialog" ) );
+        Assert.Equal( "標題", Game.Text( "Dialog" ) );
     }
 }
