@@ -45,7 +45,7 @@ public static class StageScene
         AddButton( "SpecialDialogOkButton", specialDialogManager.dialogPanel, "OK", () => specialDialogManager.dialogPanel.SetActive( false ) );
         specialDialogManager.dialogPanel.SetActive( false );
 
-        new GameObject( "ShopManager" ).AddComponent<ShopManager>().shopPanel = AddPanel( "ShopPanel", "ShopButton" );
+        new GameObject( "ShopManager" ).AddComponent<ShopManager>().panel = AddPanel( "ShopPanel", "ShopButton" );
         new GameObject( "ItemPanelManager" ).AddComponent<ItemPanelManager>().panel = AddPanel( "ItemPanel", "ItemButton" );
         new GameObject( "ConfigPanelManager" ).AddComponent<ConfigPanelManager>().panel = AddPanel( "ConfigPanel", "ConfigButton" );
 

@@ -1,16 +1,12 @@
-using UnityEngine;
-
-public class ShopManager : MonoBehaviour
+public class ShopManager : PanelManager
 {
-    public GameObject shopPanel;
-
     public bool isShopShowing
     {
-        get { return shopPanel.activeSelf; }
+        get { return isShowing; }
     }
 
     public void forceHideShop( )
     {
-        shopPanel.SetActive( false );
+        forceHide();
     }
 }
